@@ -21,7 +21,7 @@ namespace Brand
         {
             // Any AppType not matched below, including Default, keeps the Default variant of the
             // bitmap collection.
-            BitmapsStudy.Study.AppType type2 =  Study.AppType.Default;
+            Study.AppType bitmapType = Study.AppType.Default;
 
             // Each case maps the nested AppType to the bitmap library's own AppType of the same
             // name. A new AppType member needs a case here too, or it silently falls back to
@@ -29,19 +29,19 @@ namespace Brand
             switch (type)
             {
                 case AppType.Primary:
-                    type2 = Study.AppType.Primary;
+                    bitmapType = Study.AppType.Primary;
                     break;
                     
                 case AppType.BellavexVoiceAssist:
-                    type2 = Study.AppType.BellavexVoiceAssist;
+                    bitmapType = Study.AppType.BellavexVoiceAssist;
                     break;
 
                 case AppType.FocusTechnologies:
-                    type2 = Study.AppType.FocusTechnologies;
+                    bitmapType = Study.AppType.FocusTechnologies;
                     break;
             }
 
-            bm = new BrandBitmapCollection(type2);
+            bm = new BrandBitmapCollection(bitmapType);
         }
 
         #region Specialized Brand Properties accessed by static Brand members
