@@ -1,6 +1,5 @@
 using System.Drawing;
 using BitmapsStudy;
-using Brand;
 using CMCCommon;
 
 namespace Brand

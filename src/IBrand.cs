@@ -1,7 +1,3 @@
-using System.Drawing;
-
-
-
 namespace Brand
 {
     /// <summary>

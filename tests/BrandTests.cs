@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using Brand;
 using CMCCommon;
 using Xunit;
 using AppType = Brand.Brand.AppType;
