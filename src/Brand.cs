@@ -247,7 +247,7 @@ namespace Brand
         /// <summary>
         /// Generic routine to obtain a property from the Brand in its native type (untyped).
         /// </summary>
-        /// <param name="index">BrandPropterty selection</param>
+        /// <param name="index">BrandPropertyType selection</param>
         /// <returns>null object on failure</returns>
         public object GetObject(BrandPropertyType index)
         {
